@@ -1,0 +1,15 @@
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsBanking))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsInsurance))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsLoan))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsOther))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsInvestment))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsBills))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsRewards))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(accountDetailsCredit))]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.intuit.com/CustomerCentral")]
+public class accountDetails {
+}

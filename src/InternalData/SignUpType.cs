@@ -1,0 +1,8 @@
+namespace OLBCustomerCentralClient
+{
+    public enum SignUpType
+    {
+        CCSignup,
+        FISignUp
+    }
+}
