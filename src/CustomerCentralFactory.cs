@@ -13,7 +13,7 @@ namespace OLBCustomerCentralClient
 
         public static ISignUp GetSignUp(SignUpType type)
         {
-            if (type == SignUpType.CUSTOMER_CENTRAL)
+            if (type == SignUpType.CCSignup)
                 return new CCSignUp();
             return new FISingUp();
         }

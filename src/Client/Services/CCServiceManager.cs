@@ -70,7 +70,7 @@ namespace OLBCustomerCentralClient
             string userName = string.Empty;
             try
             {
-                string inPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\IPPLogin.dll";
+                string inPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "IPPLogin.dll");
                 Assembly oLoginAssembly = Assembly.LoadFile(inPath);
 
                 Type oIdentity = oLoginAssembly.GetType("SetUp.QIM.QBIdentityManager");

@@ -3,6 +3,7 @@ using ManagedCommon.Utils;
 using OLBCustomerCentralClient.CCExceptionHandling;
 using OLBCustomerCentralClient.Util;
 using System;
+using System.Collections.Generic;
 
 namespace OLBCustomerCentralClient
 {
@@ -45,6 +46,56 @@ namespace OLBCustomerCentralClient
             {
                 throw new CCExceptionBase("ccscrap.99999", ex.ToString()) { CallErrorCode = APIErrorCode.DeleteCustomer };
             }
+        }
+
+        public override void SetTpCustomerId(decimal tpCustId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override List<InstitutionKey> GetLoginKeys(decimal fiId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override bool IsQuestionsRequired(List<InstitutionKey> keys)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override bool IsQuestionsRequired(List<QuestionBase> answers)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override List<CCDiscoverAccountsInteractiveResponseAccount> GetAllAccounts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override List<QuestionBase> GetAllQuestions()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override decimal AddAccount(List<InstitutionKey> fiKeys, CCDiscoverAccountsInteractiveResponseAccount account)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override void DeleteAccount(decimal tpAccountId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override bool DeleteAccountEx(decimal tpAccountId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override bool isWSIChannel()
+        {
+            throw new NotSupportedException();
         }
 
         private string GetIdentity(UserInfo userInfo, digest_algorithm hashAlgorithm)

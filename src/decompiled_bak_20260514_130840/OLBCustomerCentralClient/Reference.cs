@@ -1,4 +1,3 @@
-namespace CustomerCentralSVC {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1186,4 +1185,3 @@ namespace CustomerCentralSVC {
             }
         }
     }
-}

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using ManagedCommon.Utils;
 using ManagedCommon.Utils.Tracing;
-using ManagedCommon.Utils.CommandHelpers;
 using OLBCustomerCentralClient.Util;
 using OLBCustomerCentralClient.CCExceptionHandling;
 

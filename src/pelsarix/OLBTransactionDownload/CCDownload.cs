@@ -1,7 +1,4 @@
-using ConfigEngine;
 using ManagedCommon.Utils.Tracing;
-using ROAHelper;
-using ROAHelper.APIHelpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
