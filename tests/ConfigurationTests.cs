@@ -14,9 +14,9 @@ public class ConfigurationTests
         Assert.Equal("5001", institutionId);
         Assert.Equal("http://127.0.0.1:18089/CustomerCentral/", CCConfigurationManager.GetEWCEndpointURL());
 
-        CCConfigurationManager disabled = new CCConfigurationManager("20002");
+        CCConfigurationManager disabled = new CCConfigurationManager("40004");
         Assert.False(disabled.isEWCEnabledForBID());
-        Assert.False(disabled.GetInstitutionID("20002", ref institutionId));
+        Assert.False(disabled.GetInstitutionID("40004", ref institutionId));
         Assert.Equal("This bank no longer supports Express Web Connect.", disabled.GetEWCDisabledMessageForBID());
 
         CCConfigurationManager unmapped = new CCConfigurationManager("777");

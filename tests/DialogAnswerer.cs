@@ -18,6 +18,9 @@ class DialogAnswerer : IDisposable
 
     public DialogAnswerer(string button, params string[] answers)
     {
+        // A dialog would install a Windows Forms synchronization context on this thread; no message loop
+        // pumps it here, and Mono's web requests that post to it would time out.
+        WindowsFormsSynchronizationContext.AutoInstall = false;
         Queue<string> pending = new Queue<string>(answers);
         timer.Tick += delegate
         {

@@ -9,6 +9,7 @@ public interface CCAPI {
 [System.ServiceModel.XmlSerializerFormatAttribute()]
 OLBCustomerCentralClient.CustomerCentral.APIResponse1 API(OLBCustomerCentralClient.CustomerCentral.APIRequest1 request);
 [System.ServiceModel.OperationContractAttribute(Action="http://www.intuit.com/CustomerCentral/API", ReplyAction="*")]
+[System.ServiceModel.XmlSerializerFormatAttribute()]
 System.Threading.Tasks.Task<OLBCustomerCentralClient.CustomerCentral.APIResponse1> APIAsync(OLBCustomerCentralClient.CustomerCentral.APIRequest1 request);
 }
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.0.0")]
