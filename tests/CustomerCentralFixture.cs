@@ -50,16 +50,19 @@ public class CustomerCentralFixture : IDisposable
         return keys;
     }
 
-    // Signs the customer up at bank 10898 (answering its two questions) and adds its account.
-    public static decimal AddAccount(decimal customerId, string accountNumber)
+    // Signs the customer up at bank 10898, or else 30003, with the keys and answers the shipped data
+    // accepts, and adds the account.
+    public static decimal AddAccount(decimal customerId, string accountNumber, decimal bankId = 10898)
     {
         ISignUp signUp = FISignUp(customerId);
-        List<InstitutionKey> keys = LoginKeys(signUp, 10898, "demo", "demo123");
+        List<InstitutionKey> keys = bankId == 10898 ? LoginKeys(signUp, 10898, "demo", "demo123") : LoginKeys(signUp, 30003, "pic");
         signUp.IsQuestionsRequired(keys);
         List<QuestionBase> questions = signUp.GetAllQuestions();
-        questions[0].Answer = "rex";
-        TextQuestionWithChoice city = (TextQuestionWithChoice)questions[1];
-        city.ChoiceAnswer = city.ChoiceList.First(c => c.Value == "Denver");
+        questions[0].Answer = bankId == 10898 ? "rex" : "red";
+        TextQuestionWithChoice city = questions[1] as TextQuestionWithChoice;
+        ImageQuestionWithChoice picture = questions[1] as ImageQuestionWithChoice;
+        if (city != null) city.ChoiceAnswer = city.ChoiceList.First(c => c.Value == "Denver");
+        if (picture != null) picture.ChoiceAnswer = picture.ChoiceList.First(c => c.Value == "Blue");
         signUp.IsQuestionsRequired(questions);
         return signUp.AddAccount(keys, signUp.GetAllAccounts().First(a => a.account_number == accountNumber));
     }

@@ -22,14 +22,7 @@ public class DownloadTests : IClassFixture<CustomerCentralFixture>
     [Fact]
     public void RefreshAccountAnswersAChoiceQuestionWithTheChoicesId()
     {
-        decimal customerId = NewCustomer();
-        ISignUp signUp = FISignUp(customerId);
-        signUp.IsQuestionsRequired(LoginKeys(signUp, 30003, "pic"));
-        List<QuestionBase> questions = signUp.GetAllQuestions();
-        questions[0].Answer = "red";
-        ((ImageQuestionWithChoice)questions[1]).ChoiceAnswer = ((ImageQuestionWithChoice)questions[1]).ChoiceList[1];
-        signUp.IsQuestionsRequired(questions);
-        decimal accountId = signUp.AddAccount(new List<InstitutionKey>(), signUp.GetAllAccounts()[0]);
+        decimal accountId = AddAccount(NewCustomer(), "7777", 30003);
 
         using (DialogAnswerer dialogs = new DialogAnswerer("OK", "Email"))
         {
@@ -102,14 +95,7 @@ public class DownloadTests : IClassFixture<CustomerCentralFixture>
     public void GetAccountsOnAnAccountWithoutPermissionFailsUntilItsKeysAreUpdated()
     {
         decimal customerId = NewCustomer();
-        ISignUp signUp = FISignUp(customerId);
-        List<InstitutionKey> keys = LoginKeys(signUp, 30003, "pic");
-        signUp.IsQuestionsRequired(keys);
-        List<QuestionBase> questions = signUp.GetAllQuestions();
-        questions[0].Answer = "red";
-        ((ImageQuestionWithChoice)questions[1]).ChoiceAnswer = ((ImageQuestionWithChoice)questions[1]).ChoiceList[1];
-        signUp.IsQuestionsRequired(questions);
-        decimal accountId = signUp.AddAccount(keys, signUp.GetAllAccounts()[0]);
+        decimal accountId = AddAccount(customerId, "7777", 30003);
         ITransactionDownload download = Downloader();
 
         CCExceptionBase ex = Assert.Throws<CCExceptionBase>(() => download.GetAccounts(accountId));
@@ -117,7 +103,7 @@ public class DownloadTests : IClassFixture<CustomerCentralFixture>
         Assert.Equal(APIErrorCode.GetAllAccounts, ex.CallErrorCode);
         Assert.Equal(CCExceptionType.CCE_TypeK, ex.ExceptionType);
 
-        download.UpdateAccounts(accountId, keys);
+        download.UpdateAccounts(accountId, LoginKeys(FISignUp(customerId), 30003, "pic"));
 
         SOMGetAccountsResponseAccount account = Assert.Single(download.GetAccounts(accountId).account);
         Assert.Equal("Savings", account.aggr_account_nickname);

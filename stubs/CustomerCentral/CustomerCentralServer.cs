@@ -217,7 +217,6 @@ namespace CustomerCentral
                 }
             }
 
-            XElement keyChannel = session.Institution.Elements("channel").First(c => (string)c.Attribute("preference") == "1");
             return new CCDiscoverAccountsInteractiveResponse
             {
                 Items = session.Institution.Elements("account").Select(account => (object)new CCDiscoverAccountsInteractiveResponseAccount
@@ -225,13 +224,7 @@ namespace CustomerCentral
                     account_number = (string)account.Attribute("number"),
                     aggr_account_nickname = (string)account.Attribute("nickname"),
                     tp_account_type_id = (decimal)account.Attribute("type"),
-                    keys = session.Keys.Select(k => new CCDiscoverAccountsInteractiveResponseAccountKey
-                    {
-                        tp_institution_key_id = (decimal?)keyChannel.Elements("key").Where(d => (string)d.Attribute("name") == k.name).Select(d => d.Attribute("id")).FirstOrDefault() ?? 0,
-                        name = k.name,
-                        val = k.val,
-                        encrypted = "F",
-                    }).ToArray(),
+                    keys = session.Keys.Select(k => new CCDiscoverAccountsInteractiveResponseAccountKey { name = k.name, val = k.val, encrypted = "F" }).ToArray(),
                 }).ToArray(),
             };
         }
@@ -450,12 +443,9 @@ namespace CustomerCentral
         {
             string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:18080/CustomerCentral/";
             string dataFile = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CustomerCentral.xml");
-            using (CustomerCentralServer server = new CustomerCentralServer(prefix, dataFile))
-            {
-                server.Start();
-                Console.WriteLine("Customer Central stand-in serving " + prefix + " from " + dataFile);
-                Thread.Sleep(Timeout.Infinite);
-            }
+            new CustomerCentralServer(prefix, dataFile).Start();
+            Console.WriteLine("Customer Central stand-in serving " + prefix + " from " + dataFile);
+            Thread.Sleep(Timeout.Infinite);
         }
     }
 }
