@@ -259,15 +259,18 @@ namespace CustomerCentral
         private CCRefreshAccountsInteractiveResponse RefreshAccounts(CCRefreshAccountsInteractiveRequest request)
         {
             Dictionary<ItemsChoiceType2, object> items = Items(request.ItemsElementName, request.Items);
+            Session session;
             if (items.ContainsKey(ItemsChoiceType2.session))
             {
                 Session answered = FindSession((scrapeSession)items[ItemsChoiceType2.session]);
                 CheckAnswers(answered, (scrapeAnswers)items[ItemsChoiceType2.answers]);
-                return new CCRefreshAccountsInteractiveResponse { Items = new object[] { NewSession(new Session { Account = answered.Account }) }, ItemsElementName = new[] { ItemsChoiceType7.session } };
+                session = new Session { Account = answered.Account, Questions = new XElement[0] };
             }
-
-            Account account = FindAccount((decimal)items[ItemsChoiceType2.tp_account_id]);
-            Session session = new Session { Institution = account.Institution, Account = account, Questions = account.Institution.Elements("refreshQuestion").ToArray() };
+            else
+            {
+                Account account = FindAccount((decimal)items[ItemsChoiceType2.tp_account_id]);
+                session = new Session { Institution = account.Institution, Account = account, Questions = account.Institution.Elements("refreshQuestion").ToArray() };
+            }
             if (session.Questions.Length == 0)
             {
                 return new CCRefreshAccountsInteractiveResponse { Items = new object[] { NewSession(session) }, ItemsElementName = new[] { ItemsChoiceType7.session } };
