@@ -22,10 +22,13 @@ public class DownloadTests : IClassFixture<CustomerCentralFixture>
     [Fact]
     public void RefreshAccountAnswersAChoiceQuestionWithTheChoicesId()
     {
-        decimal accountId = AddAccount(NewCustomer(), "7777", 30003);
+        decimal customerId = NewCustomer();
+        AddAccount(customerId, "1234");
+        decimal accountId = AddAccount(customerId, "7777", 30003);
 
         using (DialogAnswerer dialogs = new DialogAnswerer("OK", "Email"))
         {
+            // Not all the customer's accounts: the other bank's question is not asked
             Downloader().RefreshAccount(accountId, false);
             Assert.Equal(new[] { "Bank details: Where should we send your code?" }, dialogs.Shown);
         }

@@ -254,8 +254,8 @@ namespace CustomerCentral
             };
         }
 
-        // An account refresh asks the bank's refresh question, if it has one, in a new session; the
-        // session's answers are checked like the sign-up answers.
+        // An account refresh, or with all "T" a refresh of all the customer's accounts, asks each of their banks'
+        // refresh questions in a new session; the session's answers are checked like the sign-up answers.
         private CCRefreshAccountsInteractiveResponse RefreshAccounts(CCRefreshAccountsInteractiveRequest request)
         {
             Dictionary<ItemsChoiceType2, object> items = Items(request.ItemsElementName, request.Items);
@@ -269,7 +269,8 @@ namespace CustomerCentral
             else
             {
                 Account account = FindAccount((decimal)items[ItemsChoiceType2.tp_account_id]);
-                session = new Session { Institution = account.Institution, Account = account, Questions = account.Institution.Elements("refreshQuestion").ToArray() };
+                IEnumerable<Account> refreshed = (string)items[ItemsChoiceType2.all] == "T" ? accounts.Values.Where(a => a.CustomerId == account.CustomerId) : new[] { account };
+                session = new Session { Institution = account.Institution, Account = account, Questions = refreshed.Select(a => a.Institution).Distinct().SelectMany(i => i.Elements("refreshQuestion")).ToArray() };
             }
             if (session.Questions.Length == 0)
             {

@@ -568,7 +568,7 @@ namespace OLBCustomerCentralClient
             rRefreshAccountReq.ItemsElementName[2] = ItemsChoiceType2.reuseAnswers;
             rRefreshAccountReq.Items = new object[3];
             rRefreshAccountReq.Items[0] = accountId;
-            rRefreshAccountReq.Items[1] = "T";
+            rRefreshAccountReq.Items[1] = refreshAllAccounts ? "T" : "F";
             rRefreshAccountReq.Items[2] = "T";
 
 
