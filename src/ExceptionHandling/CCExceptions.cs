@@ -178,7 +178,7 @@ namespace OLBCustomerCentralClient.CCExceptionHandling
             CC_ADD_On += m_ExceptionCode.ToString();
 
             // Get the string description from the table based on error code/enum value
-            String t_ErrorDesc = CCErrorCodeMap1.ResourceManager.GetString(CC_ADD_On);
+            String t_ErrorDesc = CCErrorCodeTypeMap.ResourceManager.GetString(CC_ADD_On);
             if (t_ErrorDesc == null)
             {
                 return;
@@ -207,7 +207,7 @@ namespace OLBCustomerCentralClient.CCExceptionHandling
             // Start going through the index of messages
             int iter = 1;
             String t_nextException = t_Exception + "_MESSAGE" + iter.ToString();
-            String t_nextErrMessage = CCErrorCodeMap2.ResourceManager.GetString(t_nextException);
+            String t_nextErrMessage = CCErrorTypeMessageMap.ResourceManager.GetString(t_nextException);
 
             while (t_nextErrMessage != null)
             {
@@ -215,7 +215,7 @@ namespace OLBCustomerCentralClient.CCExceptionHandling
                 m_LongErrorMessage.Append(t_nextErrMessage);
                 iter++;
                 t_nextException = t_Exception + "_MESSAGE" + iter.ToString();
-                t_nextErrMessage = CCErrorCodeMap2.ResourceManager.GetString(t_nextException);
+                t_nextErrMessage = CCErrorTypeMessageMap.ResourceManager.GetString(t_nextException);
             }
         }
     }

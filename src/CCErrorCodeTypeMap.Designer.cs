@@ -2,13 +2,13 @@ namespace OLBCustomerCentralClient
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class CCErrorCodeMap1
+    internal class CCErrorCodeTypeMap
     {
         private static global::System.Resources.ResourceManager resourceMan;
 
         private static global::System.Globalization.CultureInfo resourceCulture;
 
-        internal CCErrorCodeMap1()
+        internal CCErrorCodeTypeMap()
         {
         }
 
@@ -19,7 +19,7 @@ namespace OLBCustomerCentralClient
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    resourceMan = new global::System.Resources.ResourceManager("OLBCustomerCentralClient.CCErrorCodeMap1", typeof(CCErrorCodeMap1).Assembly);
+                    resourceMan = new global::System.Resources.ResourceManager("OLBCustomerCentralClient.CCErrorCodeTypeMap", typeof(CCErrorCodeTypeMap).Assembly);
                 }
                 return resourceMan;
             }

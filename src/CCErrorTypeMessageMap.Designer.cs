@@ -2,13 +2,13 @@ namespace OLBCustomerCentralClient
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class CCErrorCodeMap2
+    internal class CCErrorTypeMessageMap
     {
         private static global::System.Resources.ResourceManager resourceMan;
 
         private static global::System.Globalization.CultureInfo resourceCulture;
 
-        internal CCErrorCodeMap2()
+        internal CCErrorTypeMessageMap()
         {
         }
 
@@ -19,7 +19,7 @@ namespace OLBCustomerCentralClient
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    resourceMan = new global::System.Resources.ResourceManager("OLBCustomerCentralClient.CCErrorCodeMap2", typeof(CCErrorCodeMap2).Assembly);
+                    resourceMan = new global::System.Resources.ResourceManager("OLBCustomerCentralClient.CCErrorTypeMessageMap", typeof(CCErrorTypeMessageMap).Assembly);
                 }
                 return resourceMan;
             }
