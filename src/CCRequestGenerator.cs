@@ -329,7 +329,7 @@ namespace OLBCustomerCentralClient
         /// Request for searching interactive accounts
         /// </summary>
         /// <returns></returns>
-        public static CCWSRequest GetDiscoverAccountsInteractiveRequest(decimal fiId, UserInfo authUserInfo, string[] answers, decimal partnerId, decimal tpCusrId, scrapeSession session)
+        public static CCWSRequest GetDiscoverAccountsInteractiveRequest(decimal fiId, UserInfo authUserInfo, string[] answers, decimal partnerId, decimal tpCustId, scrapeSession session)
         {
             CCDiscoverAccountsInteractiveRequest rSearchAccountReq = new CCDiscoverAccountsInteractiveRequest();
             scrapeAnswers answersObj = new scrapeAnswers();
@@ -363,7 +363,7 @@ namespace OLBCustomerCentralClient
         /// Request for searching non-interactive accounts
         /// </summary>
         /// <returns></returns>
-         public static CCWSRequest GetDiscoverAccountsInteractiveRequest(decimal fiId, UserInfo authUserInfo, List<InstitutionKey> fiKeys, decimal partnerId, decimal tpCusrId)
+         public static CCWSRequest GetDiscoverAccountsInteractiveRequest(decimal fiId, UserInfo authUserInfo, List<InstitutionKey> fiKeys, decimal partnerId, decimal tpCustId)
         {
             CCDiscoverAccountsInteractiveRequest rSearchAccountReq = new CCDiscoverAccountsInteractiveRequest();
             CCDiscoverAccountsInteractiveRequestKeys reqKeys = new CCDiscoverAccountsInteractiveRequestKeys();
@@ -376,7 +376,7 @@ namespace OLBCustomerCentralClient
 
             rSearchAccountReq.Items = new object[4];
             rSearchAccountReq.Items[0] = fiId;
-            rSearchAccountReq.Items[1] = tpCusrId;
+            rSearchAccountReq.Items[1] = tpCustId;
             rSearchAccountReq.Items[2] = "T";
             rSearchAccountReq.Items[3] = reqKeys;
 
@@ -432,9 +432,9 @@ namespace OLBCustomerCentralClient
         public static CCWSRequest GetAddAccountsRequest(decimal fiId, UserInfo authUserInfo, List<InstitutionKey> fiKeys, decimal partnerId, 
             decimal tpCustId, CCDiscoverAccountsInteractiveResponseAccount selectedAccount)
         {
-            CCAddAccountsRequest rAddAccountsr = new CCAddAccountsRequest();
+            CCAddAccountsRequest rAddAccounts = new CCAddAccountsRequest();
             
-            rAddAccountsr.account = new CCAddAccountsRequestAccount[1];
+            rAddAccounts.account = new CCAddAccountsRequestAccount[1];
             CCAddAccountsRequestAccount account = new CCAddAccountsRequestAccount();
             account.status = "A";
             account.account_number = selectedAccount.account_number;
@@ -487,9 +487,9 @@ namespace OLBCustomerCentralClient
                 }
             }
 
-            rAddAccountsr.account[0] = account;
+            rAddAccounts.account[0] = account;
 
-            string bodyRequest = CCUtil.GetXmlPacket(rAddAccountsr, typeof(CCAddAccountsRequest));
+            string bodyRequest = CCUtil.GetXmlPacket(rAddAccounts, typeof(CCAddAccountsRequest));
             CCWSRequest ewcRequest = GetBaseCCWSRequest(bodyRequest, authUserInfo, partnerId, false);
 
             // For Logging purposes
@@ -509,7 +509,7 @@ namespace OLBCustomerCentralClient
                 }
 
                 TraceMessage.Debug(CCUtil.GetXmlPacketToLog(MaskAuthenticationForLog(
-                    GetBaseCCWSRequest(CCUtil.GetXmlPacket(rAddAccountsr, typeof(CCAddAccountsRequest)), authUserInfo, partnerId, false))));
+                    GetBaseCCWSRequest(CCUtil.GetXmlPacket(rAddAccounts, typeof(CCAddAccountsRequest)), authUserInfo, partnerId, false))));
             }
             catch (System.Exception ex)
             {

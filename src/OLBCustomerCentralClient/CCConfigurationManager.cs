@@ -312,7 +312,7 @@ namespace OLBCustomerCentralClient
 
             if (!String.IsNullOrEmpty(this.kbankID))
             {
-                var disabled = true;
+                var enabled = true;
                 //DCE read
                 String EWCdisabledValue = GetConfigValue(DCE_OLBEWC_V2_KEY, this.kbankID, DCE_disableEWC_KEY);  
 
@@ -321,14 +321,14 @@ namespace OLBCustomerCentralClient
                     if (EWCdisabledValue.Equals("1") || String.Equals(EWCdisabledValue, "true", StringComparison.OrdinalIgnoreCase) ||
                         EWCdisabledValue.Equals("T"))
                     {
-                        disabled = false;
+                        enabled = false;
                     }
                     else
                     {
-                        disabled = true;
+                        enabled = true;
                     }
                 }
-                return disabled;
+                return enabled;
             }
             else
             {
@@ -338,54 +338,54 @@ namespace OLBCustomerCentralClient
 
         public bool isQBProactiveEWCEnabledForBID()
         {
-            var disabled = true;
+            var enabled = true;
 
             if (!String.IsNullOrEmpty(this.kbankID))
             {
                 //DCE read
-                String disableSwitch = GetConfigValue(DCE_OLBEWC_V2_KEY, this.kbankID, DCE_QBPROACTIVEEWC_ENABLE_KEY);  
+                String enableSwitch = GetConfigValue(DCE_OLBEWC_V2_KEY, this.kbankID, DCE_QBPROACTIVEEWC_ENABLE_KEY);  
 
-                if (!String.IsNullOrEmpty(disableSwitch))
+                if (!String.IsNullOrEmpty(enableSwitch))
                 {
-                    if (disableSwitch.Equals("0") || String.Equals(disableSwitch, "false", StringComparison.OrdinalIgnoreCase) ||
-                        disableSwitch.Equals("F"))
+                    if (enableSwitch.Equals("0") || String.Equals(enableSwitch, "false", StringComparison.OrdinalIgnoreCase) ||
+                        enableSwitch.Equals("F"))
                     {
-                        disabled = false;
+                        enabled = false;
                     }
                     else
                     {
-                        disabled = true;
+                        enabled = true;
                     }
                 }
             }
 
-            return disabled;
+            return enabled;
         }
 
         public bool isQBProactiveDCEnabledForBID()
         {
-            var disabled = true;
+            var enabled = true;
 
             if (!String.IsNullOrEmpty(this.kbankID))
             {
                 //DCE read
-                String disableSwitch = GetConfigValue(DCE_OLBEWC_V2_KEY, this.kbankID, DCE_QBPROACTIVEDC_ENABLE_KEY);  
+                String enableSwitch = GetConfigValue(DCE_OLBEWC_V2_KEY, this.kbankID, DCE_QBPROACTIVEDC_ENABLE_KEY);  
 
-                if (!String.IsNullOrEmpty(disableSwitch))
+                if (!String.IsNullOrEmpty(enableSwitch))
                 {
-                    if (disableSwitch.Equals("0") || String.Equals(disableSwitch, "false", StringComparison.OrdinalIgnoreCase) ||
-                        disableSwitch.Equals("F"))
+                    if (enableSwitch.Equals("0") || String.Equals(enableSwitch, "false", StringComparison.OrdinalIgnoreCase) ||
+                        enableSwitch.Equals("F"))
                     {
-                        disabled = false;
+                        enabled = false;
                     }
                     else
                     {
-                        disabled = true;
+                        enabled = true;
                     }
                 }
             }
 
-            return disabled;
+            return enabled;
         }
 
         public String GetEWCDisabledMessageForBID()

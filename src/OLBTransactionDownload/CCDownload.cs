@@ -202,7 +202,7 @@ namespace OLBCustomerCentralClient
                 throw new CCExceptionBase("ccscrape.99999", ex.ToString());
             }
         }
-        public void RefreshAccount1(decimal accountId, bool refreshAllAccounts)
+        public void RefreshAccountWithoutQuestions(decimal accountId, bool refreshAllAccounts)
         {
             try
             {

@@ -23,7 +23,7 @@ namespace OLBCustomerCentralClient
     {
         string endpointURL = string.Empty;
         string bindingConfig = string.Empty;
-        string oathToken = string.Empty;
+        string oAuthToken = string.Empty;
         string intuit_tid = Guid.NewGuid().ToString("N");
         private CCAPIClient ccApiClient;
 
@@ -104,7 +104,7 @@ namespace OLBCustomerCentralClient
                 WebHeaderCollection oAuthResponse = IUSHelper.GetOAuth2Header(new IUSOptions(this.GetSignedInUserName(), false, null));
                 if (oAuthResponse != null)
                 {
-                    oathToken = oAuthResponse.GetValues("Authorization").ElementAt<string>(0);
+                    oAuthToken = oAuthResponse.GetValues("Authorization").ElementAt<string>(0);
                     isTokenIssued = true;
                 }
                 else
@@ -147,9 +147,9 @@ namespace OLBCustomerCentralClient
 
                 HttpRequestMessageProperty httpRequestProperty = new HttpRequestMessageProperty();
 
-                if (!oathToken.IsNullOrWhiteSpace())
+                if (!oAuthToken.IsNullOrWhiteSpace())
                 {
-                    httpRequestProperty.Headers[HttpRequestHeader.Authorization] = oathToken;
+                    httpRequestProperty.Headers[HttpRequestHeader.Authorization] = oAuthToken;
                     httpRequestProperty.Headers["intuit_tid"] = intuit_tid;
                     OperationContext operationContext = new OperationContext((IClientChannel)ccApiClient.InnerChannel);
                     using (new OperationContextScope(operationContext))
