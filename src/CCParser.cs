@@ -11,9 +11,9 @@ namespace OLBCustomerCentralClient
     {
         private static T GetXmlDeserializedObject<T>(string xmlResource)
         {
-            XmlParser parser = new XmlParser(typeof(T), (string)null);
+            XmlParser parser = new XmlParser(typeof(T), null);
             TextReader reader = new StringReader(xmlResource);
-            return (T)(object)parser.Deserialize(reader);
+            return (T)parser.Deserialize(reader);
         }
 
         public static T GetResponse<T>(CCWSResponse ccwResponse)

@@ -100,10 +100,7 @@ namespace OLBCustomerCentralClient
             createCustomerRequest.status = "A";
             createCustomerRequest.logon_id = userInfo.LogonID;
             createCustomerRequest.password = userInfo.Password;
-            TimeSpan midnightTimeSpan = new TimeSpan(0, 0, 0);
-            DateTime dateTemp = DateTime.Now;
-            dateTemp = dateTemp.Date + midnightTimeSpan;
-            createCustomerRequest.logon_start_date = dateTemp.ToString("yyyy'-'MM'-'ddTHH':'mm':'ss");
+            createCustomerRequest.logon_start_date = DateTime.Now.Date.ToString("yyyy'-'MM'-'ddTHH':'mm':'ss");
 
             // For Logging purposes
             string bodyRequest = CCUtil.GetXmlPacket(createCustomerRequest, typeof(CCAddCustomerRequest));

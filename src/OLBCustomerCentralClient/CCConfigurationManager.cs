@@ -88,8 +88,8 @@ namespace OLBCustomerCentralClient
         {            
             try
             {
-                var bidValue = (Decimal)(-1);
-                var kbankValue = (Decimal)(-1);
+                Decimal bidValue = -1;
+                Decimal kbankValue = -1;
 
                 var bidMap = GetConfigValue(DCE_OLBEWC_V2_KEY, DCE_OLBEWC_V2_BankMap_KEY).Split(',');
 

@@ -190,7 +190,7 @@ namespace OLBCustomerCentralClient
             try
             {
                 CCWSRequest ccRequest = CCRequestGenerator.GetUpdateAccountRequest(tp_accountId, userInfo, partnerId, fiKeys);
-                CCUpdateAccountResponse allAccountsResponse = CCParser.GetResponse<CCUpdateAccountResponse>(CCServiceManager.GetInstance().SendRequest(ccRequest, true));
+                CCParser.GetResponse<CCUpdateAccountResponse>(CCServiceManager.GetInstance().SendRequest(ccRequest, true));
             }
             catch (CCExceptionBase ex)
             {
@@ -208,7 +208,7 @@ namespace OLBCustomerCentralClient
             {
 
                 CCWSRequest ccRequest = CCRequestGenerator.GetRefreshAccountRequest(accountId, userInfo, partnerId, refreshAllAccounts);
-                CCRefreshAccountsInteractiveResponse refreshAccountsResponse = CCParser.GetResponse<CCRefreshAccountsInteractiveResponse>(CCServiceManager.GetInstance().SendRequest(ccRequest, true));
+                CCParser.GetResponse<CCRefreshAccountsInteractiveResponse>(CCServiceManager.GetInstance().SendRequest(ccRequest, true));
             }
             catch (CCExceptionBase)
             {

@@ -151,7 +151,7 @@ namespace OLBCustomerCentralClient
                 {
                     httpRequestProperty.Headers[HttpRequestHeader.Authorization] = oAuthToken;
                     httpRequestProperty.Headers["intuit_tid"] = intuit_tid;
-                    OperationContext operationContext = new OperationContext((IClientChannel)ccApiClient.InnerChannel);
+                    OperationContext operationContext = new OperationContext(ccApiClient.InnerChannel);
                     using (new OperationContextScope(operationContext))
                     {
                         operationContext.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;

@@ -35,7 +35,7 @@ namespace OLBCustomerCentralClient
             try
             {
                 CCWSRequest request = CCRequestGenerator.GetDeleteCustomerRequest(this.authUserInfo, this.partnerId, tpCustomerId);
-                CCWSResponse response = CCServiceManager.GetInstance().SendRequest(request, true);
+                CCServiceManager.GetInstance().SendRequest(request, true);
             }
             catch (CCExceptionBase ex)
             {
