@@ -4,6 +4,7 @@ using ManagedConfigEngine;
 using ManagedCommon.Utils.Tracing;
 using ManagedCommon.QBEnvironment;
 using OLBCustomerCentralClient.CCExceptionHandling;
+using OLBCustomerCentralClient.Util;
 
 namespace OLBCustomerCentralClient
 {
@@ -424,7 +425,7 @@ namespace OLBCustomerCentralClient
 
         public String GetQBproactiveEndDate()
         {
-            String endDate = "1525132800";
+            String endDate = ConstAndStatics.QBPROACTIVE_ENDDATE_DEFAULT;
 
             if (!String.IsNullOrEmpty(this.kbankID))
             {
