@@ -188,8 +188,12 @@ namespace OLBCustomerCentralClient
                             decimal idtbankIDKey = default(decimal);
                             decimal ccValue = default(decimal);
 
-                            decimal.TryParse(bankIDs[0], out idtbankIDKey);
-                            decimal.TryParse(bankIDs[1], out ccValue);
+                            if (!decimal.TryParse(bankIDs[0], out idtbankIDKey) || !decimal.TryParse(bankIDs[1], out ccValue))
+                            {
+                                TraceMessage.Error("EWC::ccscrap.EWC ParseCCBankIDMap: " + 
+                                    "DCE Parsing for OLB EWC bankID parsing failed!");
+                                return false;
+                            }
                             
                             // No duplicate Direct Connect keys
                             if (fiDir2CustomerCentralIDMap.TryGetValue(idtbankIDKey, out ccKey))

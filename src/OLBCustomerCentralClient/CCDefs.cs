@@ -16,7 +16,7 @@ namespace OLBCustomerCentralClient
         // Get the Description attribute value for the enum value
         FieldInfo fi = value.GetType().GetField(value.ToString());
         DescriptionAttribute attribute =
-      fi.GetCustomAttributes(typeof(DescriptionAttribute), false).SingleOrDefault() as DescriptionAttribute;
+      fi?.GetCustomAttributes(typeof(DescriptionAttribute), false).SingleOrDefault() as DescriptionAttribute;
 
         if (attribute != null)
         {

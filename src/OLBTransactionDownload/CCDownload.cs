@@ -304,6 +304,7 @@ namespace OLBCustomerCentralClient
                 }
             }
 
+            form.Dispose();
             return dialogResult;
         }
         public void RefreshAccount(decimal accountId, bool refreshAllAccounts)
@@ -496,7 +497,7 @@ namespace OLBCustomerCentralClient
             }
             catch (Exception ex)
             {
-                throw new CCExceptionBase("ccscrap.99999");
+                throw new CCExceptionBase("ccscrap.99999", ex.ToString());
             }
         }
 

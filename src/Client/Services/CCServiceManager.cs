@@ -163,7 +163,12 @@ namespace OLBCustomerCentralClient
                 else
                 {
                     TraceMessage.Error("EWC::CCServiceManager::SendRequest : Bearer Token is null");
+                    throw new CCExceptionBase(oAuth2Error);
                 }
+            }
+            catch (CCExceptionBase)
+            {
+                throw;
             }
             catch (Exception ex)
             {
